@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface IStateProperty : IGTLModel {
+
+        string key { get; set; }
+
+        string content { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface IStepPlotDisplay : IGTLModel {
+
+        bool markers { get; set; }
+    }
+}

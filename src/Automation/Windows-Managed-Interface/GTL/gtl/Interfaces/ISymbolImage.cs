@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface ISymbolImage : ISymbolTransformable {
+
+        string image { get; set; }
+
+        bool colorBlend { get; set; }
+    }
+}

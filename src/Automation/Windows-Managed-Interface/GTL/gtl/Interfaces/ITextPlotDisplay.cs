@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface ITextPlotDisplay : IGTLModel {
+
+        bool outline { get; set; }
+
+        bool fill { get; set; }
+    }
+}

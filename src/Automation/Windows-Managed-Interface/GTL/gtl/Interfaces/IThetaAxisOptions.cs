@@ -1,0 +1,8 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface IThetaAxisOptions : IAxisOptions {
+
+        ThetaAxisDirection dataDirection { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia {
+    public interface ITimeSeriesPlotBaselineIntercept : IGTLModel {
+
+        TimeSeriesPlotBaselineInterceptType interceptType { get; set; }
+
+        double number { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface IArgumentBase: IBIRDModel
+    {
+        /// "string"
+        string purpose
+        {
+            get;
+            set;
+        }
+    }
+}

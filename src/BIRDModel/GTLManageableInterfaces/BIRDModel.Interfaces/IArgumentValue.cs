@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface IArgumentValue: IAbstractValueType
+    {
+        DataUsage getDataUsage();
+    }
+}

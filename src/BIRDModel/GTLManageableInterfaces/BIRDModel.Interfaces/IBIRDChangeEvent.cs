@@ -1,0 +1,10 @@
+using SybeTix;
+using System.Collections.Generic;
+
+namespace NorveTor
+{
+    public interface IBIRDChangeEvent: IPortableEvent
+    {
+        List<IWarning> getWarnings();
+    }
+}

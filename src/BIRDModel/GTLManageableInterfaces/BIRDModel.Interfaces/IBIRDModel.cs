@@ -1,0 +1,10 @@
+using SybeTix;
+using System;
+
+namespace NorveTor
+{
+    public interface IBIRDModel : IBaseModel, IPropertyOwner, IEventDispatcher
+    {
+        String getDescription(int maxRecursionDepth);
+    }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface IBIRDPromptViewFactory
+    {
+        void cleanup();
+        IBaseView createPromptView(IPromptElementController controller);
+    }
+}

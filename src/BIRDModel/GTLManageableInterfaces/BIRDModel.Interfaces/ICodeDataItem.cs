@@ -1,0 +1,18 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface ICodeDataItem : IDataItem
+    {
+        ICodeBlock codeBlock
+        {
+            get;
+            set;
+        }
+        IGeneratedColumn generatedColumn
+        {
+            get;
+            set;
+        }
+    }
+}

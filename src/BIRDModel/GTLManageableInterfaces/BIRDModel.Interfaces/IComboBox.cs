@@ -1,0 +1,25 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface IComboBox: IPromptSpecialization
+    {
+        bool searchable
+        {
+            get;
+            set;
+        }
+
+        IDataItem valueVariable
+        {
+            get;
+            set;
+        }
+
+        IDataItem measureVariable
+        {
+            get;
+            set;
+        }
+    }
+}

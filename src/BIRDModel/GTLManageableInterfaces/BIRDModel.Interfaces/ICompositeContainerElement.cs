@@ -1,0 +1,13 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface ICompositeContainerElement : IVisualContainerElement
+    {
+        ICompositeVisual composite
+        {
+            get;
+            set;
+        }
+    }
+}

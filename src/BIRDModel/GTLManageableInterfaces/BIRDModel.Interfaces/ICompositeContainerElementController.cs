@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface ICompositeContainerElementController:
+        IVisualContainerElementController
+    {
+        ICompositeContainerElement getModel();
+    }
+}

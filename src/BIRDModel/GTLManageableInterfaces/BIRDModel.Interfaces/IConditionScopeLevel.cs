@@ -1,0 +1,14 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface IConditionScopeLevel: IBIRDModel
+    {
+        /// "string"
+        string uniqueLevelName
+        {
+            get;
+            set;
+        }
+    }
+}

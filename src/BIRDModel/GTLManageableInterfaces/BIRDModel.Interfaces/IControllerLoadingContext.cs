@@ -1,0 +1,7 @@
+namespace NorveTor
+{
+    public interface IControllerLoadingContext
+    {
+        void cleanup();
+    }
+}

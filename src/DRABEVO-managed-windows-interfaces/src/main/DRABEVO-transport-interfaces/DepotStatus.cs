@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+	public enum DepotStatus
+	{
+		QUIESCED,
+		IDLE,
+		BUSY
+	}
+}

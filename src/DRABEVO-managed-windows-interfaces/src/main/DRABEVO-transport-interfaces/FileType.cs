@@ -1,0 +1,13 @@
+namespace LansaZa
+{
+	public enum FileType
+	{
+		REPORT,
+		DATA,
+		IMAGE,
+		XML,
+		CSS,
+		REPORTSTATE,
+		RESOURCE
+	}
+}

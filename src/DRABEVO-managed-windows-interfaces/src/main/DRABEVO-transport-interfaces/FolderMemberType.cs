@@ -1,0 +1,8 @@
+namespace LansaZa
+{
+	public enum FolderMemberType
+	{
+		CHILD,
+		REFERENCE
+	}
+}

@@ -1,0 +1,15 @@
+namespace LansaZa
+{
+	public enum FolderType
+	{
+		UNKNOWN,
+		FOLDER,
+		SEARCH_FOLDER,
+		FAVORITES_FOLDER,
+		FAVORITES_GROUP,
+		MY_FOLDER,
+		HIDDEN_FOLDER,
+		USER_FOLDER,
+		USERS_FOLDER
+	}
+}

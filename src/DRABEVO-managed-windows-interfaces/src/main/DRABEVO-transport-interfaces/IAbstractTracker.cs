@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IAbstractTracker : IEventDispatcher
+	{
+		void startTracking();
+		void stopTracking();
+		bool isTracking();
+	}
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IAlertReportReference : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+		string uri { get; set; }
+		string name { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace LansaZa
+{
+	public interface IReportLocationPairs : ITransportModel 
+	{
+		List<IReportLocationPair> pairs { get; set; }
+	}
+}

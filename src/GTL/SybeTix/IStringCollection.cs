@@ -1,0 +1,10 @@
+using SybeTix;
+using System.Collections.Generic;
+
+namespace LansaZa
+{
+	public interface IStringCollection : ITransportModel 
+	{
+		List<string> strings { get; set; }
+	}
+}

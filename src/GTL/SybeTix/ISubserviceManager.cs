@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface ISubserviceManager : IEventDispatcher  
+	{
+		IConnection getConnection();
+		ITransportWarning cancel(IVoucher voucher);
+		
+	}
+}

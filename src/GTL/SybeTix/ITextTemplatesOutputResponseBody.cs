@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface ITextTemplatesOutputResponseBody : IMediaType 
+	{
+		string text { get; set; }
+	}
+}

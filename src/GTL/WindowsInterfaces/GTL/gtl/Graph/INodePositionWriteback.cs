@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface INodePositionWriteback : IGTLModel, SybeTix.IBaseModel, SybeTix.IPropertyOwner,
+    SybeTix.IEventDispatcher
+  {
+    bool dragAndDrop{get;set;}
+    bool arrangement{get;set;}
+  }
+}

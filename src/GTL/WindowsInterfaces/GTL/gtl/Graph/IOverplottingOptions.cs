@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IOverplottingOptions : IGTLModel,
+    SybeTix.IBaseModel, SybeTix.IPropertyOwner,
+    SybeTix.IEventDispatcher
+  {
+    float maxMarkerOverlapRatio{get;set;}
+  }
+}

@@ -1,0 +1,8 @@
+namespace LansaZa
+{
+    public enum ReportPackageUpdateCharacteristic
+    {
+        TIME_SENSITIVE,
+        VOLATILE
+    }
+}

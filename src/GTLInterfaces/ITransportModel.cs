@@ -1,0 +1,7 @@
+namespace LansaZa
+{
+    public interface ITransportModel : SybeTix.IBaseModel
+    {
+        string getDescription(int maxRecursionDepth);
+    }
+}

@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum MobileBIClientURLAction
+    {
+        REPORT,
+        PORTFOLIO,
+        LIBRARY,
+    }
+}

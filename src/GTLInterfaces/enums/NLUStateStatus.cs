@@ -1,0 +1,10 @@
+namespace LansaZa
+{
+    public enum NLUStateStatus
+    {
+        UNAVAILABLE,
+        BUILDING,
+        AVAILABLE,
+        FAILED
+    }
+}

@@ -1,0 +1,10 @@
+namespace LansaZa
+{
+    public enum OperationStatus
+    {
+        ADD,
+        REMOVE,
+        NONE,
+        UNKNOWN
+    }
+}

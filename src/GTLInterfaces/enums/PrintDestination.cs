@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum PrintDestination
+    {
+        URI,
+        PDF,
+        XLSX
+    }
+}

@@ -1,0 +1,10 @@
+namespace LansaZa
+{
+    public enum PrintTableOfContentsDisplayOption
+    {
+        READERDEFAULT,
+        NONE,
+        BOOKMARKS,
+        THUMBNAILS
+    }
+}

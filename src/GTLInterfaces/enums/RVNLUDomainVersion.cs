@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum RVNLUDomainVersion
+    {
+        V83,
+        V85,
+        V20201
+    }
+}

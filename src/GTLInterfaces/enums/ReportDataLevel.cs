@@ -1,0 +1,11 @@
+namespace LansaZa
+{
+    public enum ReportDataLevel
+    {
+        BASELINE,
+        INTERACTIVE,
+        NODATA,
+        CUSTOM,
+        OFFLINE
+    }
+}

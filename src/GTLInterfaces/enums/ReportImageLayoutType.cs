@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum ReportImageLayoutType
+    {
+        THUMBNAIL,
+        NORMAL,
+        ENTIRE_SECTION
+    }
+}

@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum ReportImageSelectionType
+    {
+        REPORT,
+        PER_SECTION,
+        VISUAL_ELEMENTS
+    }
+}

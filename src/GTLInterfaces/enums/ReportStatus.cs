@@ -1,0 +1,14 @@
+namespace LansaZa
+{
+    public enum ReportStatus
+    {
+        UNSUBSCRIBED,
+        SUBSCRIBING,
+        DOWNLOADING,
+        GENERATING_PREVIEWS,
+        UNAVAILABLE,
+        NORMAL,
+        NEW,
+        UPDATED
+    }
+}

@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum SearchLocations
+    {
+        LOCAL,
+        REMOTE,
+        ALL
+    }
+}

@@ -1,0 +1,11 @@
+namespace LansaZa
+{
+    public enum SharedWithType
+    {
+        USER, 
+        GROUP,
+        AUTHENTICATED_USERS,
+        EVERYONE,
+        GUEST
+    }
+}

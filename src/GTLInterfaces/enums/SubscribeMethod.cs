@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum SubscribeMethod
+    {
+        MANUAL,
+        AUTO,
+        NON_SUBSCRIBED_PACKAGE
+    }
+}

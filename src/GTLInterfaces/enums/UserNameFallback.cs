@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum UserNameFallback
+    {
+        BLANK,
+        UNAVAILABLE,
+        GARRETRA
+    }
+}

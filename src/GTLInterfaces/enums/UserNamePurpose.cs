@@ -1,0 +1,8 @@
+namespace LansaZa
+{
+    public enum UserNamePurpose
+    {
+        CREATED_BY,
+        MODIFIED_BY
+    }
+}

@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public enum WebLogonAvailability
+    {
+        NOT_AVAILABLE,
+        AVAILABLE,
+        UNKNOWN
+    }
+}

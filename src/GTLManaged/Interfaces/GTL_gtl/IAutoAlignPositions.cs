@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IAutoAlignPositions : IGTLModel
+  {
+    List<Location> positions { get; set; }
+  }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IAxisChangeEvent : IPortableEvent
+  {
+    IAxisControllerOperations getControllerOperations();
+  }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IAxisTableDisplay : IGTLModel
+  {
+    bool values { get; set; }
+    bool label { get; set; }
+  }
+}

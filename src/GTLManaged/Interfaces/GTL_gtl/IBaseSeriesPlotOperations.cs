@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IBaseSeriesPlotOperations : IDisplayListControllerOperations
+  {
+    IDimension getLineThicknessMin();
+    IDimension getLineThicknessMax();
+  }
+}

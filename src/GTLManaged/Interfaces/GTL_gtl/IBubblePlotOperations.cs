@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IBubblePlotOperations : IDisplayListControllerOperations
+  {
+    IDimension getBubbleRadiusMin();
+    IDimension getBubbleRadiusMax();
+  }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IBubblePlotTrailDisplay : IGTLModel
+  {
+    bool bubble { get; set; }
+    bool line { get; set; }
+  }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IBubblePlotTrailOptions : IGTLModel
+  {
+    BubblePlotTrailType type { get; set; }
+  }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface ICellHeader : IRendererModel
+  {
+    List<IGTLContent> content { get; set; }
+  }
+}

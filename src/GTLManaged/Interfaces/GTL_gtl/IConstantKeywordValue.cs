@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IConstantKeywordValue : IConstantValue
+  {
+    string value { get; set; }
+  }
+}

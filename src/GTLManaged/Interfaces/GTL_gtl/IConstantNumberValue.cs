@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IConstantNumberValue : IConstantValue
+  {
+    double value { get; set; }
+  }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia
+{
+  public interface IConstantStringValue : IConstantValue
+  {
+    string value { get; set; }
+  }
+}

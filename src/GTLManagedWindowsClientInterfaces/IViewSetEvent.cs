@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace NorveTor 
+{
+	public interface IViewSetEvent : IPortableEvent
+	{
+		IReportController getReportController();
+		IBIRDModelController getViewController();		
+	}
+}

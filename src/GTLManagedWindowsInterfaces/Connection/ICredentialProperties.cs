@@ -1,0 +1,13 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface ICredentialProperties : ITransportModel
+    {
+        string userId
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace NorveTor
+{
+	public enum IndicatorDisplayType
+	{
+		SWATCH,
+		SAMPLETEXT,
+		GAUGE,
+		IMAGE,
+		ICON
+	}
+}

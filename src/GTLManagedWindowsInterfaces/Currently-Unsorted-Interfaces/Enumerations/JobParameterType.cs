@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum JobParameterType
+	{
+		SCALAR,
+		LIST,
+		RANGE
+	}
+}

@@ -1,0 +1,10 @@
+namespace NorveTor
+{
+	public enum KPILabelPosition
+	{
+		TOP,
+		BOTTOM,
+		LEFT,
+		RIGHT
+	}
+}

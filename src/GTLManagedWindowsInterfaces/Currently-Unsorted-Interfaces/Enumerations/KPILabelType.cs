@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum KPILabelType
+	{
+		TITLE,
+		VALUE
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum LayoutElementOrientation
+	{
+		VERTICAL,
+		HORIZONTAL
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum LifetimeType
+	{
+		SESSION,
+		EXECUTOR
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum MaxRowsBehavior
+	{
+		TRUNCATE,
+		NODATA
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum MetaDataQueryMode
+	{
+		LAZY,
+		EAGER
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum MetadataSourceType
+	{
+		NONE,
+		TABLEDATEMODIFIED,
+		INTERACTIVEFILTERS
+	}
+}

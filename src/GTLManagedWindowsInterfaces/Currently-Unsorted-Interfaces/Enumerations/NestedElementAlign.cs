@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum NestedElementAlign
+	{
+		NOALIGN,
+		YESALIGN,
+		UNKNOWN
+	}
+}

@@ -1,0 +1,10 @@
+namespace NorveTor
+{
+	public enum NestedElementPosition
+	{
+		LEFT,
+		RIGHT,
+		REPLACE,
+		UNKNOWN
+	}
+}

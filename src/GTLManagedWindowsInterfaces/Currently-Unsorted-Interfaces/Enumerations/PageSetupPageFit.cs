@@ -1,0 +1,11 @@
+namespace NorveTor
+{
+	public enum PageSetupPageFit
+	{
+		NONE,
+		FITTOWIDTH,
+		WRAP,
+		ONEPAGE,
+		AUTO
+	}
+}

@@ -1,0 +1,11 @@
+namespace NorveTor
+{
+	public enum PartitionOriginType
+	{
+		DISCOVERED,
+		ANNOTATED,
+		DUPLICATE_ASSIGNED,
+		ASSIGNED,
+		GENERATED
+	}
+}

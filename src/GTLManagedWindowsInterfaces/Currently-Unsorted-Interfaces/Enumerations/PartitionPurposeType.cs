@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum PartitionPurposeType
+	{
+		TEST,
+		TRAIN,
+		VALIDATE
+	}
+}

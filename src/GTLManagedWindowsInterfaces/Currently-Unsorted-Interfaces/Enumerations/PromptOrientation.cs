@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum PromptOrientation
+	{
+		HORIZONTAL,
+		VERTICAL
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+	public enum RankItemType
+	{
+		COUNT,
+		PERCENT
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum RefreshType
+	{
+		FIXED,
+		FASTEST,
+		NONE
+	}
+}

@@ -1,0 +1,7 @@
+namespace NorveTor
+{
+	public enum RegionType
+	{
+		COUNTRY
+	}
+}

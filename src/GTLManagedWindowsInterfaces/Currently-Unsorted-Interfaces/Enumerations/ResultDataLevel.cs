@@ -1,0 +1,10 @@
+namespace NorveTor
+{
+	public enum ResultDataLevel
+	{
+		NONE,
+		INTERACTIVE,
+		BASELINE,
+		CUSTOM
+	}
+}

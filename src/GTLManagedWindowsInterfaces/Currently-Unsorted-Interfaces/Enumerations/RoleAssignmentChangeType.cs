@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum RoleAssignmentChangeType
+	{
+		ADD,
+		REMOVE,
+		REPLACE
+	}
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IDepotEvent : IPortableEvent
+    {
+        IBaseModel getAssociatedModel();
+    }
+}

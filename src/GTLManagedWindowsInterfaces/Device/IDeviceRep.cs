@@ -1,0 +1,13 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IDeviceRep : IMediaType
+    {
+        string id
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IFeatureFlagStrategy : ITransportModel
+    {
+        string id
+        {
+            get;
+            set;
+        }
+
+        IFeatureFlagParam parameters
+        {
+            get;
+            set;
+        }
+    }
+}

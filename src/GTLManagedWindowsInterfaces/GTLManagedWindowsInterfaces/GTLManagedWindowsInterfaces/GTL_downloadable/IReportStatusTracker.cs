@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IReportStatusTracker : IAbstractTracker
+    {
+        ReportStatus getCurrentValue();
+    }
+}

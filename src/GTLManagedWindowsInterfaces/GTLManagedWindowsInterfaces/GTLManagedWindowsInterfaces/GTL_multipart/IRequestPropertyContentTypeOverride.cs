@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IRequestPropertyContentTypeOverride : ITransportModel
+	{
+		string propertyName { get; set; }
+		string contentType { get; set; }
+	}
+}

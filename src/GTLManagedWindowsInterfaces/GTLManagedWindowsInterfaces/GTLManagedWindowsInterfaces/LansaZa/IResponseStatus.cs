@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IResponseStatus : ITransportModel 
+	{
+		string message { get; set; }
+		string reason { get; set; }
+		int returnCode { get; set; }
+	}
+}

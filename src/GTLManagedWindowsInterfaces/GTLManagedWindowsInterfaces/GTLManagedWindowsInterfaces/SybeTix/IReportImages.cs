@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+namespace LansaZa
+{
+	public interface IReportImages : ITransportModel 
+	{
+		List<IReportImageInfo> images { get; set; }
+		
+	}
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IReportPackagesConfigProperties : IMediaType
+	{
+		string serverVersion { get; set; }
+	}
+}

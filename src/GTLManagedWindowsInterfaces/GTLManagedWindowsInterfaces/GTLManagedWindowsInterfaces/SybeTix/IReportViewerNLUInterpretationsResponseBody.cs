@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IReportViewerNLUInterpretationsResponseBody : INLUInterpretationsResponseBody
+	{
+		INLUStringSetContext stringSetContext { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface IReportViewerNLUManager : ISubserviceManager
+	{
+        IVoucher interpretations(IAbstractReportViewerNLUParcel parcel);
+	}
+}

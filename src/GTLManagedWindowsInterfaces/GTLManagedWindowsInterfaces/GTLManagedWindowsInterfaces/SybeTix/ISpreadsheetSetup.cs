@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LansaZa
+{
+	public interface ISpreadsheetSetup : IReportRendererSetup
+	{
+		string reportElements { get; set; }
+		PrintDestination destination { get; set; }
+	}
+}

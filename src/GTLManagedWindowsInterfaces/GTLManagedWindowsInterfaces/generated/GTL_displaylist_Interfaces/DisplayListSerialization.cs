@@ -1,0 +1,9 @@
+namespace GTL_displaylist_Interfaces
+{
+	public enum DisplayListSerialization
+	{
+		SVG,
+		JSON,
+		PDF
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum Alignment
+	{
+		TOP,
+		LEFT,
+		RIGHT,
+		BOTTOM
+	}
+}

@@ -1,0 +1,15 @@
+namespace LanviNia
+{
+	public enum AnnotationDrawSpace
+	{
+		GRAPHPERCENT,
+		LAYOUTPERCENT,
+		GRAPHPIXEL,
+		LAYOUTPIXEL,
+		WALLPERCENT,
+		WALLPIXEL,
+		DATAPERCENT,
+		DATAPIXEL,
+		DATAVALUE
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AnnotationImageScale
+	{
+		FIT,
+		FITHEIGHT,
+		FITWIDTH,
+		TILE
+	}
+}

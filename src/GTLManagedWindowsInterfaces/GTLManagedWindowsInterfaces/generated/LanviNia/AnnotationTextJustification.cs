@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AnnotationTextJustification
+	{
+		LEFT,
+		RIGHT,
+		CENTER
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AnnotationUnit
+	{
+		PERCENT,
+		PIXEL,
+		DATA
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum ArrowHeadShape
+	{
+		OPEN,
+		CLOSED,
+		FILLED,
+		BARBED
+	}
+}

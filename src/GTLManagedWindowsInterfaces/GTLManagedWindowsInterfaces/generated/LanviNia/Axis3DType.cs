@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum Axis3DType
+	{
+		AUTO,
+		LINEAR,
+		TIME
+	}
+}

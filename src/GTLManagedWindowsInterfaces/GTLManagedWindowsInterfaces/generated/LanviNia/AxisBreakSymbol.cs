@@ -1,0 +1,13 @@
+namespace LanviNia
+{
+	public enum AxisBreakSymbol
+	{
+		SQUIGGLE,
+		BRACKET,
+		NOTCH,
+		SLANTEDLEFT,
+		SLANTEDRIGHT,
+		SPARK,
+		Z
+	}
+}

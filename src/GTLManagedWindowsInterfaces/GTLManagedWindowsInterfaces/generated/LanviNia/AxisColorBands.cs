@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisColorBands
+	{
+		NONE,
+		EVEN,
+		ODD
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisLabelFitPolicy
+	{
+		AUTO,
+		SPLIT,
+		SPLITALWAYS
+	}
+}

@@ -1,0 +1,12 @@
+namespace LanviNia
+{
+	public enum AxisLabelPosition
+	{
+		TOP,
+		CENTER,
+		DATACENTER,
+		BOTTOM,
+		LEFT,
+		RIGHT
+	}
+}

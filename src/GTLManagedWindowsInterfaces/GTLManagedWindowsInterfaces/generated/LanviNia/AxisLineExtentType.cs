@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisLineExtentType
+	{
+		FULL,
+		DATA,
+		NUMBER
+	}
+}

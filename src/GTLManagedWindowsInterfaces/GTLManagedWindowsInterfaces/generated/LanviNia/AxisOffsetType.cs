@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisOffsetType
+	{
+		AUTO,
+		AUTOCOMPRESS,
+		NUMBER
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTableLabelHAlign
+	{
+		AUTO,
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

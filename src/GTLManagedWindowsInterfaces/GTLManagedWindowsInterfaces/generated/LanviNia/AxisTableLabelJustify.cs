@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisTableLabelJustify
+	{
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

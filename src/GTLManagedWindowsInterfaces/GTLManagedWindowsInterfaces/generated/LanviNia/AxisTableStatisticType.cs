@@ -1,0 +1,11 @@
+namespace LanviNia
+{
+	public enum AxisTableStatisticType
+	{
+		AUTO,
+		SUM,
+		MEAN,
+		_FIRST_,
+		NONE
+	}
+}

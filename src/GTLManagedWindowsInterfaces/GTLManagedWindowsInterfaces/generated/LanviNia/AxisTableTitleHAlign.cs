@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTableTitleHAlign
+	{
+		AUTO,
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisTableTitleJustify
+	{
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTableValueHAlign
+	{
+		AUTO,
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

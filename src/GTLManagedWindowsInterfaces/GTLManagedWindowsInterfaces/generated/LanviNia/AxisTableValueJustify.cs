@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTableValueJustify
+	{
+		AUTO,
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTickStyle
+	{
+		OUTSIDE,
+		INSIDE,
+		ACROSS,
+		INLAID
+	}
+}

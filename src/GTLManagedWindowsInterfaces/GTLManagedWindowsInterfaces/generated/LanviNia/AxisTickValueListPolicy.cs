@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum AxisTickValueListPolicy
+	{
+		LIST,
+		UNION,
+		INTERSECTION,
+		DATA
+	}
+}

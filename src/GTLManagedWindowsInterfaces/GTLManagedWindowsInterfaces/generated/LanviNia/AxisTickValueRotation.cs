@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum AxisTickValueRotation
+	{
+		DIAGONAL,
+		DIAGONAL2,
+		VERTICAL
+	}
+}

@@ -1,0 +1,13 @@
+namespace LanviNia
+{
+	public enum AxisType
+	{
+		AUTO,
+		LINEAR,
+		DISCRETE,
+		TIME,
+		LOG,
+		HIERARCHICAL,
+		LOGMODULUS
+	}
+}

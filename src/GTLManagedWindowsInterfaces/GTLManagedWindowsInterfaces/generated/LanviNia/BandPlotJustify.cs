@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BandPlotJustify
+	{
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

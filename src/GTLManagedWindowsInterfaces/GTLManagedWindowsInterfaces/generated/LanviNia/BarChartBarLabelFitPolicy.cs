@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BarChartBarLabelFitPolicy
+	{
+		AUTO,
+		NONE,
+		DROP
+	}
+}

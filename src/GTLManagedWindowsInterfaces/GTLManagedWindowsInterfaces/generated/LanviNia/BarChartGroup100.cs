@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BarChartGroup100
+	{
+		NONE,
+		POSITIVE,
+		MAGNITUDE
+	}
+}

@@ -1,0 +1,8 @@
+namespace LanviNia
+{
+	public enum BarChartGroupDisplay
+	{
+		STACK,
+		CLUSTER
+	}
+}

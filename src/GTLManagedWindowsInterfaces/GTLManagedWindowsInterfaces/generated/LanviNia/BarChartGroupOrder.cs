@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BarChartGroupOrder
+	{
+		DATA,
+		DESCENDING,
+		ASCENDING
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BarChartSegmentLabelFitPolicy
+	{
+		THIN,
+		NONE,
+		NOCLIP
+	}
+}

@@ -1,0 +1,11 @@
+namespace LanviNia
+{
+	public enum BarChartStatisticType
+	{
+		SUM,
+		MEAN,
+		FREQUENCY,
+		PERCENT,
+		NONE
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BinnedValuesType
+	{
+		MIDPOINTS,
+		LEFTPOINTS,
+		RIGHTPOINTS
+	}
+}

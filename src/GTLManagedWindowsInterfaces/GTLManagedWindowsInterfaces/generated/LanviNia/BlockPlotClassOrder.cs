@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BlockPlotClassOrder
+	{
+		ASCENDING,
+		DESCENDING,
+		DATA
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum BlockPlotLabelPosition
+	{
+		LEFT,
+		RIGHT,
+		TOP,
+		BOTTOM
+	}
+}

@@ -1,0 +1,11 @@
+namespace LanviNia
+{
+	public enum BlockPlotValueFitPolicy
+	{
+		TRUNCATE,
+		SHRINK,
+		SPLIT,
+		SPLITALWAYS,
+		NONE
+	}
+}

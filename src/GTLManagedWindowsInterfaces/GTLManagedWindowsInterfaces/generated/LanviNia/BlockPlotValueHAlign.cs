@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum BlockPlotValueHAlign
+	{
+		LEFT,
+		CENTER,
+		RIGHT,
+		START
+	}
+}

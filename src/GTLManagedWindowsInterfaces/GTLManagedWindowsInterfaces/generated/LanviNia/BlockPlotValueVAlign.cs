@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BlockPlotValueVAlign
+	{
+		CENTER,
+		TOP,
+		BOTTOM
+	}
+}

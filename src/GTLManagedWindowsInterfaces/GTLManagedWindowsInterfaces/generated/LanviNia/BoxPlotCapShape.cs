@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum BoxPlotCapShape
+	{
+		NONE,
+		LINE,
+		SERIF,
+		BRACKET
+	}
+}

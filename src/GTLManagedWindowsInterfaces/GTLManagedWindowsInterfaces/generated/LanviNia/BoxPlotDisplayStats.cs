@@ -1,0 +1,21 @@
+namespace LanviNia
+{
+	public enum BoxPlotDisplayStats
+	{
+		SUMWGT,
+		N,
+		TRUEMIN,
+		DATAMIN,
+		MIN,
+		Q1,
+		MEDIAN,
+		Q3,
+		MAX,
+		DATAMAX,
+		TRUEMAX,
+		MEAN,
+		STD,
+		RANGE,
+		IQR
+	}
+}

@@ -1,0 +1,10 @@
+namespace LanviNia
+{
+	public enum BoxPlotDisplayStatsType
+	{
+		NONE,
+		STANDARD,
+		ALL,
+		LIST
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BoxPlotGroupOrder
+	{
+		DATA,
+		DESCENDING,
+		ASCENDING
+	}
+}

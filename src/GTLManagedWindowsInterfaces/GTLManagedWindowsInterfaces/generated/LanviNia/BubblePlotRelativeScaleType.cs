@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BubblePlotRelativeScaleType
+	{
+		LINEAR,
+		PROPORTIONAL,
+		MAGNITUDE
+	}
+}

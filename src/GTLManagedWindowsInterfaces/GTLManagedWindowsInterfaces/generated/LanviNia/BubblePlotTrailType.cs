@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum BubblePlotTrailType
+	{
+		FROMSTART,
+		TRAILING,
+		WHOLEPATH
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum CameraProjection
+	{
+		ORTHOGRAPHIC,
+		PERSPECTIVE,
+		OBLIQUE
+	}
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum ContinuousLegendType
+	{
+		AUTO,
+		LINECOLOR,
+		FILLCOLOR
+	}
+}

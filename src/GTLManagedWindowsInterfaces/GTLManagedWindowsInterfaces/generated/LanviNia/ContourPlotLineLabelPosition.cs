@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum ContourPlotLineLabelPosition
+	{
+		MIDDLE,
+		BEGIN,
+		END
+	}
+}

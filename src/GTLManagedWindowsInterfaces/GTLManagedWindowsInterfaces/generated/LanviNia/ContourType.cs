@@ -1,0 +1,14 @@
+namespace LanviNia
+{
+	public enum ContourType
+	{
+		LINE,
+		LABELEDLINE,
+		FILL,
+		GRADIENT,
+		LINEFILL,
+		LINEGRADIENT,
+		LABELEDLINEFILL,
+		LABELEDLINEGRADIENT
+	}
+}

@@ -1,0 +1,11 @@
+namespace LanviNia
+{
+	public enum CurveLabelPosition
+	{
+		AUTO,
+		MAX,
+		MIN,
+		START,
+		END
+	}
+}

@@ -1,0 +1,11 @@
+namespace LanviNia
+{
+	public enum DataAnimationPickPosition
+	{
+		PLAYORPAUSE,
+		STEPBACKWARD,
+		STEPFORWARD,
+		SCRUBBER,
+		OVERFLOWMENU
+	}
+}

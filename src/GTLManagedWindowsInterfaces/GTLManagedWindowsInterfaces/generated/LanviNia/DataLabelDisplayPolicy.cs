@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public enum DataLabelDisplayPolicy
+	{
+		ALWAYS,
+		WHENSELECTED,
+		WHENUNSELECTED
+	}
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum TableSelectionType
+	{
+		MEASURE_GROUP,
+		CELL,
+		ROW
+	}
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum TextAlignment
+	{
+		LEFT,
+		CENTER,
+		RIGHT
+	}
+}

@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum TextDirection
+	{
+		LTR,
+		RTL,
+		MIXED,
+		NEUTRAL
+	}
+}

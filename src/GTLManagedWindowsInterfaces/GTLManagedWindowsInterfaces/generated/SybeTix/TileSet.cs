@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum TileSet
+	{
+		SASMAPNIK,
+		HIGHCONTRAST,
+		LIGHT,
+		DARK
+	}
+}

@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+	public enum TotalsPosition
+	{
+		BOTTOM,
+		TOP
+	}
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum TriState
+	{
+		FALSE_STATE,
+		TRUE_STATE,
+		AUTOMATIC
+	}
+}

@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum TupleType
+	{
+		MEASURE,
+		CLASSIFICATION,
+		SUBTOTAL,
+		TOTAL
+	}
+}

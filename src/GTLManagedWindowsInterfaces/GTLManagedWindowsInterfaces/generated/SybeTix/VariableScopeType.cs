@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum VariableScopeType
+	{
+		CROSSING,
+		GRAND_TOTAL,
+		COMPOUND
+	}
+}

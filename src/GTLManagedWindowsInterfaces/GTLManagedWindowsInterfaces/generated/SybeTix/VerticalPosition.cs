@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum VerticalPosition
+	{
+		TOP,
+		MIDDLE,
+		BOTTOM
+	}
+}

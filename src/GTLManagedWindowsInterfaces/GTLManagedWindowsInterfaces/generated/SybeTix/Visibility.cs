@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum Visibility
+	{
+		NONE,
+		DEVELOPER,
+		EXPERIMENTAL,
+		ALWAYS
+	}
+}

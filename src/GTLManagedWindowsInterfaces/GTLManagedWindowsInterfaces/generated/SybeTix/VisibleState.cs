@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum VisibleState
+	{
+		DISPLAYED,
+		HIDDEN,
+		SELECTED,
+		NONE
+	}
+}

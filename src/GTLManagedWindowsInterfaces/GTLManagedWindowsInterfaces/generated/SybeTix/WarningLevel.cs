@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+	public enum WarningLevel
+	{
+		INFO_LEVEL,
+		WARNING_LEVEL,
+		ERROR_LEVEL,
+		FATAL_LEVEL
+	}
+}

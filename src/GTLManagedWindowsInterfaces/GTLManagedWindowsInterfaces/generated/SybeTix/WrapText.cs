@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+	public enum WrapText
+	{
+		NONE,
+		NORMAL
+	}
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+	public enum YAxisLabelPosition
+	{
+		TOP,
+		CENTER,
+		BOTTOM
+	}
+}

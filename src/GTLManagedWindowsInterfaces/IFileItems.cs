@@ -1,0 +1,11 @@
+using SybeTix;
+using System.Collections.Generic;
+
+namespace LansaZa
+{
+    public interface IFileItems : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        List<IFileItem> items { get; set;}
+
+    }
+}

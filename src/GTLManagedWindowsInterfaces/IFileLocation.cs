@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IFileLocation : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        string path {get; set;}
+    }
+}

@@ -1,0 +1,7 @@
+namespace LansaZa
+{
+    public interface IFolderManager : ISubserviceManager, SybeTix.IEventDispatcher
+    {
+        IVoucher getFolderContent(IFolder folder);
+    }
+}

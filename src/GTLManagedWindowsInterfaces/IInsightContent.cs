@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IInsightContent : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+    {
+        string insightId { get; set; }
+        string content { get; set; }
+    }
+}

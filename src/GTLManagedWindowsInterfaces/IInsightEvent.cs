@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IInsightEvent : IPortableEvent
+    {
+        IInsight getInsight();
+    }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+using System.Collections.Generic;
+
+namespace LansaZa
+{
+    public interface IInsightItems : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        List<IInsightItem> items { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface ILogMessage : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        string message { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IMediaType : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        int version { get; set; }
+    }
+}

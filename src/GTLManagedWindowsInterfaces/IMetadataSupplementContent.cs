@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IMetadataSupplementContent : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        string content { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    public interface IMuxVoucherEvent : LansaZa.IVoucherEvent
+    {
+        ITransportModel getRequestedResource();
+
+        ITransportWarning getWarning();
+    }
+}

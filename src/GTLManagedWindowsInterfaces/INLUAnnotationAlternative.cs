@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using SybeTix;
+
+
+namespace LansaZa
+{
+    public interface INLUAnnotationAlternative : ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+        List<INLUAlternative> alternatives { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using SybeTix;
+
+
+namespace LansaZa
+{
+    public interface INLULexeme : IMediaType, ITransportModel, IBaseModel, IPropertyOwner, IEventDispatcher 
+	{
+        string id { get; set; }
+        string name { get; set; }
+    }
+}

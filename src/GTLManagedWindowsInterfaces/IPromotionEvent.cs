@@ -1,0 +1,12 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface IPromotionEvent : IPortableEvent
+    {
+        IBaseReport getBaseReport();
+
+        IReport getPromotedReport();
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+    
+    public interface ICrosstabUtilities
+    {
+        void cleanup();
+    }
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+  public interface IEsriDirectoryServices : IEventDispatcher
+  {
+    IEsriServiceInfo getQueryResults();
+    void queryServices();
+    void setToken(string token);
+  }
+}

@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+  using System.Collections.Generic;
+  public interface IEsriFolderInfo : IEsriServiceInfo
+  {
+    List<IEsriServiceInfo> getChildren ();
+  }
+}

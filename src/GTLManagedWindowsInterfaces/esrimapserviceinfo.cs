@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+  public interface IEsriMapServiceInfo : IEsriServiceInfo
+  {
+    string getDescription();
+    string getTitle();
+    string getThumbnailUrl();
+    bool isGriddable();
+  }
+}

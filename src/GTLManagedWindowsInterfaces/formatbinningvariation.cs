@@ -1,0 +1,11 @@
+namespace SybeTix
+{
+    using System.Collections.Generic;
+    public interface IFormatBinningVariation
+    {
+        void cleanup();
+        int getBinningCode();
+        List<IBinningRange> getBinningRange();
+        List<IFormatPresentationVariation> getVariations();
+    }
+}

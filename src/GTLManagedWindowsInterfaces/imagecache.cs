@@ -1,0 +1,7 @@
+namespace SybeTix
+{
+    public interface IImageCache
+    {
+        void cleanup();
+    }
+}

@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+    public interface IImageSet
+    {
+        void cleanup();
+        IImage getImage(string key);
+    }
+}

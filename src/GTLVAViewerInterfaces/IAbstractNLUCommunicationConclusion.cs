@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IAbstractNLUCommunicationConclusion : IVAViewerModel
+    {
+        IAbstractNLUInterpretation getInterpretation();
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelteRia
+{
+    public interface IAbstractNLUCommunicationInception : IVAViewerModel
+    {
+        void setSentence(string sentence);
+        string getSentence();
+    }
+}

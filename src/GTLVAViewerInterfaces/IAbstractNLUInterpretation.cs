@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IAbstractNLUInterpretation : IVAViewerModel
+    {
+        IAbstractNLUCommunicationContext getCommunicationContext();
+    }
+}

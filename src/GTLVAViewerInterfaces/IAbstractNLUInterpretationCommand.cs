@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IAbstractNLUInterpretationCommand : IAbstractNLUInterpretationOperable
+    {
+        bool execute();
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace BelteRia
+{
+    public interface IDataValueDescription : IAbstractDescription
+    {
+        IDataValue getDataValue();
+    }
+}

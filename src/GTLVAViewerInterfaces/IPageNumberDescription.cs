@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace BelteRia
+{
+    public interface IPageNumberDescription : IAbstractPageDescription
+    {
+        uint getPageNumber();
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IPrintEvent : SybeTix.IPortableEvent
+    {
+        string getPDFLocation();
+    }
+}

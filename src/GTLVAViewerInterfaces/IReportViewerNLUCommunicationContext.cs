@@ -1,0 +1,10 @@
+using LansaZa;
+
+namespace BelteRia
+{
+    public interface IReportViewerNLUCommunicationContext : IAbstractNLUCommunicationContext
+    {
+        IDepot getDepot();
+        IConnection getConnection();
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IReportViewerNLUFeatureSet
+    {
+        void cleanup();
+    }
+}

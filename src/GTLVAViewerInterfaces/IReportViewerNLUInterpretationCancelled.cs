@@ -1,0 +1,8 @@
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationCancelled : IAbstractNLUInterpretationCancelled
+    {
+        string getCancelledMessage();
+        void setCancelledMessage(string cancelMessage);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationChooseFromVectorOfStringsChoice : IReportViewerNLUInterpretationChoice
+    {
+        List<string> getConstraints();
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationChooseOneIntegerFromIntegerContiguousRangeChoice : IReportViewerNLUInterpretationChooseFromIntegerContiguousRangeChoice
+    {
+        void setAnswer(int answer);
+        int getAnswer();
+    }
+}

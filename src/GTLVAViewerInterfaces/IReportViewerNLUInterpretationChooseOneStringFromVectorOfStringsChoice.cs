@@ -1,0 +1,9 @@
+namespace BelteRia
+{
+
+    public interface IReportViewerNLUInterpretationChooseOneStringFromVectorOfStringsChoice : IReportViewerNLUInterpretationChooseFromVectorOfStringsChoice
+    {
+        void setAnswer(string answer);
+        string getAnswer();
+    }
+}

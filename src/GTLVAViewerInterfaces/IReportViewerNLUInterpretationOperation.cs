@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationOperation
+    {
+        void cleanup();
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationOperationEvent : INLUInterpretationOperationEvent
+    {
+        IReportViewerNLUCommunicationConclusion getCommunicationConclusion();
+    }
+}

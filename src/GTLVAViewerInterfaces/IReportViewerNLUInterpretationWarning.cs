@@ -1,0 +1,8 @@
+namespace BelteRia
+{
+    public interface IReportViewerNLUInterpretationWarning : IAbstractNLUInterpretationWarning
+    {
+        string getWarningMessage();
+        void setWarningMessage(string warningMessage);
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelteRia
+{
+    public interface ISASNumericDataContiguousRange : IVAViewerModel
+    {
+        double getMin();
+        double getMax();
+        bool isInRange(double value);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelteRia
+{
+    public interface IVAViewerModel : SybeTix.IBaseModel
+    {
+        string getDescription(int maxRecursionDepth);
+    }
+}

@@ -1,0 +1,9 @@
+using NorveTor;
+
+namespace BelteRia
+{
+    public interface IVisualizationDescription : IAbstractDescription
+    {
+        IVisual getVisual();
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LansaZa
+{
+    public interface ISortDescriptor : IEventDispatcher {
+		string getProperty();
+		bool getAscending();
+	}
+}

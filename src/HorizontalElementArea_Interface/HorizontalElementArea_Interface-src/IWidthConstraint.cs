@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace NorveTor
+{
+	public interface IWidthConstraint : IBIRDModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+		string width { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace NorveTor
+{
+	public enum ResponsiveLayoutScrollDirection
+	{
+		NONE,
+		HORIZONTAL,
+		VERTICAL,
+		HORIZONTAL_AND_VERTICAL
+	}
+}

@@ -1,0 +1,11 @@
+namespace NorveTor
+{
+	public enum PredefinedTotalType
+	{
+		GRAND,
+		ROW,
+		COLUMN,
+		COLUMN_SUBTOTAL,
+		ROW_SUBTOTAL
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum QueryRequestDataLevel
+	{
+		BASELINE,
+		INTERACTIVE,
+		CUSTOM
+	}
+}

@@ -1,0 +1,12 @@
+namespace NorveTor
+{
+	public enum QueryRequestExpressionType
+	{
+		NONE,
+		FILTER,
+		BRUSH,
+		STEPS,
+		SORT,
+		SELECT
+	}
+}

@@ -1,0 +1,10 @@
+namespace NorveTor
+{
+	public enum ResultMessageLevel
+	{
+		NONE,
+		MESSAGEERROR,
+		MESSAGEWARNING,
+		INFO
+	}
+}

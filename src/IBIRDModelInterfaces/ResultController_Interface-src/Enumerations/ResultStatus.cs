@@ -1,0 +1,11 @@
+namespace NorveTor
+{
+	public enum ResultStatus
+	{
+		NONE,
+		SUCCESS,
+		LIMITED,
+		FAILURE,
+		WARNING
+	}
+}

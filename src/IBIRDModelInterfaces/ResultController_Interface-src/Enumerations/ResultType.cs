@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+	public enum ResultType
+	{
+		NONE,
+		FLATTENEDMULTIDIMENSIONAL,
+		RELATIONAL
+	}
+}

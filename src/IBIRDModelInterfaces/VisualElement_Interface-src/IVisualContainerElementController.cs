@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace NorveTor
+{
+	public interface IVisualContainerElementController : IVisualElementController, IRendererManagerController, IBIRDModelController, IEventDispatcher
+	{
+		IVisualContainerElement getModel();
+	}
+}

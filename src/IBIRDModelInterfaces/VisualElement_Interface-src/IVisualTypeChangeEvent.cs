@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace NorveTor 
+{
+	public interface IVisualTypeChangeEvent : IPortableEvent
+	{
+		IVisualElementController getNewVisualElementController();
+		IPositionedModelController getPositionedModelController();
+	}
+}

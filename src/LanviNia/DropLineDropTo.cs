@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum DropLineDropTo
+{
+    BOTH,
+    X,
+    Y
+}

@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum DynamicRoleType
+{
+    ANY,
+    NUMERIC,
+    CHARACTER,
+    TIME
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum EntryTextItemSource
+{
+    TEXT,
+    ANIMATION_KEY_FRAME
+}

@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum ExpandedPorts
+{
+    NONE,
+    INPUT,
+    OUTPUT,
+    BOTH
+}

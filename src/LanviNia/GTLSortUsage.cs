@@ -1,0 +1,12 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GTLSortUsage
+{
+    AXIS,
+    LEGEND,
+    ROW,
+    COLUMN,
+    PIESLICE
+}

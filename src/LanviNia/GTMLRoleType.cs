@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GTMLRoleType
+{
+    VARIABLE,
+    STRING,
+    NUMERIC,
+    KEYWORD
+}

@@ -1,0 +1,12 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GaugeCircularRangePlacement
+{
+    INSIDE,
+    OUTSIDE,
+    FRONT,
+    BACK,
+    CALLOUT
+}

@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GaugeHorizontalRangePlacement
+{
+    ABOVE,
+    BELOW,
+    FRONT,
+    BACK
+}

@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GaugeVerticalRangePlacement
+{
+    LEFT,
+    RIGHT,
+    FRONT,
+    BACK
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GlobalLegendVisibility
+{
+    OFF,
+    AUTO
+}

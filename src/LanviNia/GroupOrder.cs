@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum GroupOrder
+{
+    DATA,
+    DESCENDING,
+    ASCENDING,
+    REVERSEDATA
+}

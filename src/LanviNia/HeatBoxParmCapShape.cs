@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum HeatBoxParmCapShape
+{
+    NONE,
+    LINE,
+    SERIF,
+    BRACKET
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum HighLowPlotGroupOrder
+{
+    DATA,
+    DESCENDING,
+    ASCENDING
+}

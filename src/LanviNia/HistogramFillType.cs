@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum HistogramFillType
+{
+    SOLID,
+    ALPHAGRADIENT,
+    COLORGRADIENT
+}

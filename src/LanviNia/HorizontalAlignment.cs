@@ -1,0 +1,11 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public enum HorizontalAlignment
+{
+    AUTO,
+    CENTER,
+    LEFT,
+    RIGHT
+}

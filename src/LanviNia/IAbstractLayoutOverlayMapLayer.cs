@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public interface IAbstractLayoutOverlayMapLayer : IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+{
+    IOverlay getOverlay();
+
+    IRendererModel getRendererModel();
+}

@@ -1,0 +1,8 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public interface IAnnotationEvent : IPortableEvent
+{
+    IAbstractAnnotation getAnnotation();
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public interface IAnnotationPoint : IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+{
+    IAnnotationCoordinate x { get; set; }
+
+    IAnnotationCoordinate y { get; set; }
+}

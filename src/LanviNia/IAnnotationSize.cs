@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia;
+
+public interface IAnnotationSize : IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+{
+    IAnnotationLength width { get; set; }
+
+    IAnnotationLength height { get; set; }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace NorveTor
+{
+    public interface ICrosstabState : IVisualElementState
+    {
+        IVisibleCells visibleCells
+        { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace NorveTor
+{
+    public interface ICurrentValueSource : IBIRDModel
+    {
+        IVisualElement visualElement
+        { get; set; }
+
+        IDataItem variable
+        { get; set; }
+
+        IResultDefinition resultDefinition
+        { get; set; }
+    }
+}

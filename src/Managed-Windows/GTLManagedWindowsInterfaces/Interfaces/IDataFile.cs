@@ -1,0 +1,10 @@
+using System;
+
+namespace NorveTor
+{
+    public interface IDataFile : IBIRDData
+    {
+        String file
+        { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace NorveTor
+{
+    public interface IDataSourceHierarchy : IDataItem
+    {
+        List<IDataSourceLevel> levels
+        { get; set; }
+
+    }
+}

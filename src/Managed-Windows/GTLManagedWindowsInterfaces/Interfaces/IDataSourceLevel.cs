@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+    public interface IDataSourceLevel : IBIRDModel
+    {
+        IDataItem dataItem
+        { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace NorveTor
+{
+    public interface IDefinedSortMember : ISortMember
+    {
+        String variable
+        { get; set; }
+
+    }
+}

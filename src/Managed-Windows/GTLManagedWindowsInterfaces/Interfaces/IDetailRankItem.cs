@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+    public interface IDetailRankItem : IRankBase
+    {
+        IDataItem rankBy
+        { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace NorveTor
+{
+    public interface IExplainTextInfo : IBIRDModel
+    {
+        String content
+        { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GTL {
+	using System;
+	
+	
+	public class GtlWrappedConstructorFailedException : Exception {
+		
+		public GtlWrappedConstructorFailedException() : 
+				base() {
+		}
+	}
+}

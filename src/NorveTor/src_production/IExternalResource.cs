@@ -1,0 +1,16 @@
+using System;
+
+namespace NorveTor
+{
+	public interface IExternalResource : IBIRDModel
+	{
+		// String
+		String name
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

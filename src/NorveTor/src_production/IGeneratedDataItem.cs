@@ -1,0 +1,13 @@
+namespace NorveTor
+{
+	public interface IGeneratedDataItem : IDataItem
+	{
+		IDataItem root
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

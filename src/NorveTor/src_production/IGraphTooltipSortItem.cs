@@ -1,0 +1,10 @@
+using LanviNia;
+
+namespace NorveTor
+{
+	public interface IGraphTooltipSortItem : ITooltipSortItem
+	{
+		IDiscreteSort getDiscreteSort();
+		void setDiscreteSort(IDiscreteSort discreteSort);
+	}
+}

@@ -1,0 +1,21 @@
+namespace NorveTor
+{
+	public interface IGroup : IBIRDModel
+	{
+		// IValueExpression
+		IValueExpression valueExpression
+		{
+			get;
+			set;
+		}
+		
+		// ITestExpression
+		ITestExpression testExpression
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace NorveTor
+{
+	public interface IGroupingParameter : IBIRDModel
+	{
+		// IDataItem
+		IDataItem parameter
+		{
+			get;
+			set;
+		}
+		
+		// String
+		String variable
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

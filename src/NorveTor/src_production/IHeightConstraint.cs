@@ -1,0 +1,16 @@
+using System;
+
+namespace NorveTor
+{
+	public interface IHeightConstraint : IBIRDModel
+	{
+		// String
+		String height
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

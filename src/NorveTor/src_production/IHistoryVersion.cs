@@ -1,0 +1,30 @@
+using System;
+
+namespace NorveTor
+{
+	public interface IHistoryVersion : IBIRDModel
+	{
+		// String
+		String key
+		{
+			get;
+			set;
+		}
+		
+		// String
+		String lastDate
+		{
+			get;
+			set;
+		}
+		
+		// String
+		String lastNonce
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

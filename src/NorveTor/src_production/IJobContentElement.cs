@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace NorveTor
+{
+	public interface IJobContentElement : IVisualElement
+	{
+		IJobDefinitionReference jobDefinitionReference
+		{
+			get;
+			set;
+		}
+		
+		List<IJobParameter> jobParameters
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

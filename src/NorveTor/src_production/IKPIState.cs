@@ -1,0 +1,13 @@
+namespace NorveTor
+{
+	public interface IKPIState : IVisualElementState
+	{
+		IVisibleGauges visibleGauges
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

@@ -1,0 +1,13 @@
+namespace NorveTor
+{
+	public interface ILifetimeData : IProceduralData
+	{
+		LifetimeType lifetime
+		{
+			get;
+			set;
+		}
+		
+	}
+	
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface IMarkerAttributesInterface
+    {
+		void cleanup();
+    }
+}

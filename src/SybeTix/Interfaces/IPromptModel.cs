@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface IPromptModel:IBaseUIModel, IBaseModel, IPropertyOwner, IEventDispatcher
+    {
+		IStyleChain styleChain { get; set; }
+		IBaseView createRenderer();
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface ILanguageTag
+    {
+		void cleanup();
+		string getGARRETRALegacyLocale();
+		string asOriginalString();
+		string asCanonicalString();
+		bool isPseudo();
+    }
+}

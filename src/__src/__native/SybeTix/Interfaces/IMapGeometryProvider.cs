@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface IMapGeometryProvider:IAbstractMapProvider, IBaseModel, IPropertyOwner, IEventDispatcher
+    {
+		string getProjection();
+		void setProjection(string projection);
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface IPropertyHandle
+    {
+		void cleanup();
+		bool hasOverride();
+		void clearOverride();
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using System.Security.Permissions;
+using System.Windows;
+using System.Windows.Forms;
+namespace SybeTix
+{
+	public interface IRuleCondition
+    {
+		void cleanup();
+		bool evaluate(IRuleContext context);
+		IRuleCondition clone();
+    }
+}

@@ -1,0 +1,5 @@
+namespace LanviNia {
+    public interface IGTLDefaults {
+        void cleanup();
+    }
+}

@@ -1,0 +1,5 @@
+namespace LanviNia {
+    public interface IGraphAccessibilityController : SybeTix.IAccessibilityController {
+        string getLocalizedDescription();
+    }
+}

@@ -1,0 +1,5 @@
+namespace LanviNia {
+    public interface IGraphRenderHelper {
+        void cleanup();
+    }
+}

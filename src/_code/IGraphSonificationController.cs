@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+namespace LanviNia {
+    public interface IGraphSonificationController : SybeTix.ISonificationController {
+        List<SybeTix.ISonificationElement> getSonificationElements();
+    }
+}

@@ -1,0 +1,5 @@
+namespace LanviNia {
+    public interface IGridSparkUtil {
+        void cleanup();
+    }
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace NorveTor {
+public interface ISectionState : IBIRDModel, SybeTix.IBaseModel, SybeTix.IPropertyOwner, SybeTix.IEventDispatcher {
+
+  ISection section { get; set;}
+
+}
+}

@@ -1,0 +1,9 @@
+using SybeTix;
+
+namespace NorveTor {
+public interface IStatusChangeEvent : IPortableEvent {
+
+  InteractionReason getInteractionReason();
+
+}
+}

@@ -1,0 +1,13 @@
+using SybeTix;
+
+namespace NorveTor {
+public interface IStyleInfo : IEventDispatcher {
+
+  INamedStyleMap getNamedStyleMap();
+
+  IStyleChain getReportStyleChain();
+
+  IStyleChain getReportPromptStyleChain();
+
+}
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+    public interface IRankBy : IBIRDModel, SybeTix.IBaseModel, SybeTix.IPropertyOwner, SybeTix.IEventDispatcher
+    {
+        IDataItem measure { get; set; }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace NorveTor
+{
+    public interface IReferencedColumn : IColumnBase, IBIRDModel, SybeTix.IBaseModel, SybeTix.IPropertyOwner, SybeTix.IEventDispatcher
+    {
+        IDataItem baseItem { get; set; }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace NorveTor
+{
+    public interface IResponsiveWidthConstraint : IResponsiveSizeConstraint
+    {
+        System.Collections.Generic.List<IVisualSize> widths { get; set; }
+    }
+}

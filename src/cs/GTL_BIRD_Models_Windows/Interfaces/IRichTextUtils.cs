@@ -1,0 +1,7 @@
+namespace NorveTor
+{
+    public interface IRichTextUtils
+    {
+        void cleanup();
+    }
+}

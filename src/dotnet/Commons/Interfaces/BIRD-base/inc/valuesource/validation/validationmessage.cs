@@ -1,0 +1,9 @@
+namespace NorveTor
+{
+    public enum ValidationMessageLevel
+    {
+        INFO,
+        WARNING,
+        _ERROR
+    }
+}

@@ -1,0 +1,7 @@
+namespace SybeTix
+{
+    public interface IShowContextMenuEvent : IPortableEvent
+    {
+        IPickResult getPickResult();
+    }
+}

@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+    public interface ISimpleMetadataProvider
+    {
+        void addMetadataForDataSet(IDataSet dataset);
+        void addMetadataForVariable(IVariable variable);
+        void clear();
+        void cleanup();
+    }
+}

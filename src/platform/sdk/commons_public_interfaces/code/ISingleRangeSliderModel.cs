@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+    public interface ISingleRangeSliderModel : ISliderModel
+    {
+        double selectedValue { get; set; }
+        string formattedSelectedValue { get; set; }
+
+        IBaseView createRenderer();
+    }
+}

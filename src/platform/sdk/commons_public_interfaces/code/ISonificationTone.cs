@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+    public interface ISonificationTone
+    {
+        void cleanup();
+        string getLocalPath();
+    }
+}

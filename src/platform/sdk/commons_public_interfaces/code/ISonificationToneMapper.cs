@@ -1,0 +1,8 @@
+namespace SybeTix
+{
+    public interface ISonificationToneMapper
+    {
+        void cleanup();
+        ISonificationTone map(double value);
+    }
+}

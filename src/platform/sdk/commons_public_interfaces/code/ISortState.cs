@@ -1,0 +1,18 @@
+namespace SybeTix
+{
+    using System.Collections.Generic;
+
+    public interface ISortState
+    {
+        void cleanup();
+
+        bool hasRelationalSortStatement();
+        bool hasDimensionalSortStatement();
+
+        List<uint> getRelationalSortIndices();
+        IDataTreeSortContext getDataTreeSortContext();
+        IDimensionalSortContext getDimensionalSortForAxis(AxisDimension axis);
+        List<IMeasureSortContext> getMeasureSortsForAxis(AxisDimension axis);
+        List<ISortContext> getRelationalSortsForAxis(AxisDimension axis);
+    }
+}

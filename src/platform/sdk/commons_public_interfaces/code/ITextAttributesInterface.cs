@@ -1,0 +1,7 @@
+namespace SybeTix
+{
+    public interface ITextAttributesInterface
+    {
+        void cleanup();
+    }
+}

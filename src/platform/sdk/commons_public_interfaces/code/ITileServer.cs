@@ -1,0 +1,7 @@
+namespace SybeTix
+{
+    public interface ITileServer : IBaseModel
+    {
+        string URL { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SybeTix
+{
+    public interface ITimeUtilities
+    {
+        void cleanup();
+    }
+}

@@ -1,0 +1,9 @@
+namespace SybeTix
+{
+    using System;
+
+    public interface IUndoRedoDirtyStackEvent : IPortableEvent
+    {
+        Boolean isDirty();
+    }
+}

@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+    using System;
+
+    public interface IUndoRedoStateChangedEvent : IPortableEvent
+    {
+        Boolean canUndo();
+        Boolean canRedo();
+    }
+}

@@ -1,0 +1,10 @@
+namespace SybeTix
+{
+    using System;
+
+    public interface IVariableListExpression : IExpression
+    {
+        String getName();
+        void setName(String name);
+    }
+}

@@ -1,0 +1,10 @@
+using SybeTix;
+
+namespace LanviNia
+{
+	public interface ILayoutOperations : LanviNia.IDisplayListControllerOperations
+    {
+        System.Windows.Rect getDataBounds ();
+        System.Windows.Rect getWallBounds ();
+    }
+}

@@ -1,0 +1,9 @@
+namespace LanviNia
+{
+	public interface ILayoutOverlayMapNodeLinkLayer : LanviNia.IAbstractLayoutOverlayMapLayer
+    {
+        INetworkPlot networkPlot { get; set; }
+        IRendererModel getRendererModel ();
+        IOverlay getOverlay ();
+    }
+}

@@ -1,0 +1,8 @@
+namespace LanviNia
+{
+	public interface ILineChartBaseline : LanviNia.IGTLModel
+    {
+        LineChartBaselineType baselineType { get; set; }
+        double value { get; set; }
+    }
+}
