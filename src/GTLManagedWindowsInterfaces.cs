@@ -7,6 +7,7 @@ using System.Security.Policy;
 using System.Runtime.InteropServices;
 using NorveTor;
 using SybeTix;
+using log4net;
 
 //
 // This file contains the public interface of GTLManagedWindows.

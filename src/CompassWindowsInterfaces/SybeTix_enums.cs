@@ -281,4 +281,94 @@ namespace SybeTix {
         HTTP_HEAD = 0x4,
         HTTP_OPTIONS = 0x5
     }
+
+    public enum AccessibilityControllerNavigationType {
+    }
+
+    public enum AccessibilityDetailType {
+    }
+
+    public enum AnchorPosition {
+    }
+
+    public enum AttributeNames {
+    }
+
+    public enum AttributePriority {
+    }
+
+    public enum AttributeType {
+    }
+
+    public enum AxisDimension {
+    }
+
+    public enum BinaryRelationalOperator {
+    }
+
+    public enum BlendMode {
+    }
+
+    public enum BuiltInStyles {
+    }
+
+    public enum CLogSectionTypes {
+    }
+
+    public enum CellVisualPosition {
+    }
+
+    public enum CellVisualType {
+    }
+
+    public enum CharDirection {
+    }
+
+    public enum CharacterSet {
+    }
+
+    public enum ColumnContentType {
+    }
+
+    public enum CompactFormatPrecision {
+    }
+
+    public enum CompactFormatScale {
+    }
+
+    public enum CompoundBooleanOperator {
+    }
+
+    public enum CrosstabPickButtonType {
+    }
+
+    public enum CursorShape {
+    }
+
+    public enum DataSkin {
+    }
+
+    public enum DataType {
+    }
+
+    public enum DataTypeExt {
+    }
+
+    public enum DataUsage {
+    }
+
+    public enum DateType {
+    }
+
+    public enum DimensionUnit {
+    }
+
+    public enum DriveTimeTrafficType {
+    }
+
+    public enum ExpressionDescriptionType {
+    }
+
+    public enum ExpressionError {
+    }
 }

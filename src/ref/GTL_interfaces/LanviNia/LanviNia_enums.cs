@@ -1,0 +1,4 @@
+namespace LanviNia {
+    public enum DriveTimeMode {
+    }
+}
