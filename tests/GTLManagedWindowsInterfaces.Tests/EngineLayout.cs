@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Security.Cryptography;
 using log4net.Appender;
 using log4net.Config;
 
@@ -10,6 +13,8 @@ namespace GTLManagedWindowsInterfaces.Tests
     /// the loader is one per AppDomain and looks for the engine beside the application.</summary>
     public static class EngineLayout
     {
+        public const string EngineFile = "GTLManagedWindows.dll";
+
         private static readonly string[] s_libraryFiles = {
             "GTLManagedWindowsInterfaces.dll", "GTLManagedWindowsInterfaces.dll.config", "libgtlkernel32.so", "log4net.dll" };
 
@@ -23,6 +28,22 @@ namespace GTLManagedWindowsInterfaces.Tests
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
             }
             return folder;
+        }
+
+        /// <summary>Puts the engine stand-in that the build laid out beside the tests into the folder.</summary>
+        public static void AddEngine(string folder)
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "x64", EngineFile), Path.Combine(folder, EngineFile));
+        }
+
+        /// <summary>Writes into the folder an engine assembly signed with a new key, not the library's.</summary>
+        public static void AddEngineWithAnotherKey(string folder)
+        {
+            AssemblyName name = new AssemblyName("GTLManagedWindows");
+            name.KeyPair = new StrongNameKeyPair(new RSACryptoServiceProvider(1024).ExportCspBlob(true));
+            AssemblyBuilder engine = AppDomain.CurrentDomain.DefineDynamicAssembly(name, AssemblyBuilderAccess.Save, folder);
+            engine.DefineDynamicModule("GTLManagedWindows", EngineFile);
+            engine.Save(EngineFile);
         }
 
         public static string[] Run(string applicationFolder, string probeMethod)
@@ -62,6 +83,11 @@ namespace GTLManagedWindowsInterfaces.Tests
             public string CreateAttributeBundle()
             {
                 return GTL_Managed_Windows_Interfaces.AttributeBundleFactory.Create().GetType().FullName;
+            }
+
+            public string EngineLocation()
+            {
+                return GTL_Managed_Windows_Interfaces.AttributeBundleFactory.Create().GetType().Assembly.Location;
             }
         }
     }
