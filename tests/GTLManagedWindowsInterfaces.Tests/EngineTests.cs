@@ -90,10 +90,11 @@ namespace GTLManagedWindowsInterfaces.Tests
         }
 
         [Fact]
-        public void CreatingATypeTheEngineLacksThrowsWrappedConstructorFailed()
+        public void AskingTheEngineForWhatItLacksThrows()
         {
             Assert.Throws<GTL.GtlWrappedConstructorFailedException>(() => ManagedObjectFactory.Create("SybeTix.NoSuchWrapper"));
             Assert.Throws<GTL.GtlWrappedConstructorFailedException>(() => ManagedObjectFactory.Create("SybeTix.CSVPopulatorWrapper", new[] { typeof(DateTime) }, DateTime.Now));
+            Assert.Throws<MissingMethodException>(() => ManagedObjectFactory.CallStaticMethod("SybeTix.DataTokensWrapper", "getNoSuchConstant", Type.EmptyTypes));
         }
     }
 }
