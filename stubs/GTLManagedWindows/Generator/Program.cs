@@ -134,7 +134,7 @@ namespace GTL.Generator
                 }
                 else if (op.Name.StartsWith("ldc.i4"))
                 {
-                    int constant = op == OpCodes.Ldc_I4_M1 ? -1 : op.Name.Length == 8 && char.IsDigit(op.Name[7]) ? op.Name[7] - '0' : operand;
+                    int constant = op == OpCodes.Ldc_I4_M1 ? -1 : ShortFormOperand(op, operand);
                     stack.Push(new Value { Int = constant });
                 }
                 else if (op == OpCodes.Ldtoken)
@@ -169,12 +169,12 @@ namespace GTL.Generator
                 }
                 else if (op.Name.StartsWith("stloc"))
                 {
-                    locals[op.Name.Length > 6 && op.Name[5] == '.' && char.IsDigit(op.Name[6]) ? op.Name[6] - '0' : operand] = pop();
+                    locals[ShortFormOperand(op, operand)] = pop();
                 }
                 else if (op.Name.StartsWith("ldloc") && !op.Name.StartsWith("ldloca"))
                 {
                     Value local;
-                    int index = op.Name.Length > 6 && op.Name[5] == '.' && char.IsDigit(op.Name[6]) ? op.Name[6] - '0' : operand;
+                    int index = ShortFormOperand(op, operand);
                     stack.Push(locals.TryGetValue(index, out local) ? local : new Value());
                 }
                 else if (op == OpCodes.Isinst || op == OpCodes.Castclass || op == OpCodes.Unbox_Any)
@@ -231,6 +231,13 @@ namespace GTL.Generator
                 }
             }
             return sites;
+        }
+
+        /// <summary>The number that a short form carries in its name (ldc.i4.2, stloc.0), else the operand.</summary>
+        static int ShortFormOperand(OpCode op, int operand)
+        {
+            string last = op.Name.Substring(op.Name.LastIndexOf('.') + 1);
+            return last.Length == 1 && char.IsDigit(last[0]) ? last[0] - '0' : operand;
         }
 
         static int Count(string behaviour, string word)
