@@ -538,7 +538,16 @@ namespace GTL_Managed_Windows_Interfaces
                     if (s_instance == null)
                     {
                         s_instance = new GTLGraphLoadManager();
-                        s_instance.Initialize();
+                        try
+                        {
+                            s_instance.Initialize();
+                        }
+                        catch
+                        {
+                            s_instance.Cleanup();
+                            s_instance = null;
+                            throw;
+                        }
                         AppDomain.CurrentDomain.ProcessExit += new EventHandler(CurrentDomain_ProcessExit);
                     }
                     return s_instance;

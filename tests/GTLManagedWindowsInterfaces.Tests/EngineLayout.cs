@@ -14,6 +14,7 @@ namespace GTLManagedWindowsInterfaces.Tests
     public static class EngineLayout
     {
         public const string EngineFile = "GTLManagedWindows.dll";
+        public const string StagedEngineFile = "GTLManagedWindows.dll.staged";
 
         private static readonly string[] s_libraryFiles = {
             "GTLManagedWindowsInterfaces.dll", "GTLManagedWindowsInterfaces.dll.config", "libgtlkernel32.so", "log4net.dll" };
@@ -31,9 +32,9 @@ namespace GTLManagedWindowsInterfaces.Tests
         }
 
         /// <summary>Puts the engine stand-in that the build laid out beside the tests into the folder.</summary>
-        public static void AddEngine(string folder)
+        public static void AddEngine(string folder, string fileName = EngineFile)
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "x64", EngineFile), Path.Combine(folder, EngineFile));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "x64", EngineFile), Path.Combine(folder, fileName));
         }
 
         /// <summary>Writes into the folder an engine assembly signed with a new key, not the library's.</summary>
@@ -83,6 +84,26 @@ namespace GTLManagedWindowsInterfaces.Tests
             public string CreateAttributeBundle()
             {
                 return GTL_Managed_Windows_Interfaces.AttributeBundleFactory.Create().GetType().FullName;
+            }
+
+            /// <summary>A first call with no engine, then the staged engine installed in the platform folder and a second call:
+            /// gives the engine's trace of that second call.</summary>
+            public string CreateAttributeBundleAgainOnceTheEngineIsInstalled()
+            {
+                try
+                {
+                    CreateAttributeBundle();
+                }
+                catch (FileNotFoundException)
+                {
+                }
+                string platformFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Environment.Is64BitProcess ? "x64" : "x86");
+                Directory.CreateDirectory(platformFolder);
+                File.Move(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StagedEngineFile), Path.Combine(platformFolder, EngineFile));
+                StringWriter trace = new StringWriter();
+                System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(trace));
+                CreateAttributeBundle();
+                return trace.ToString();
             }
 
             public string EngineLocation()

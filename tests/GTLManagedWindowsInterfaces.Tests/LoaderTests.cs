@@ -19,6 +19,17 @@ namespace GTLManagedWindowsInterfaces.Tests
         }
 
         [Fact]
+        public void AFailedFirstLoadIsRetriedAndStartsThePlatformOnceTheEngineIsInstalled()
+        {
+            string folder = EngineLayout.NewApplicationFolder();
+            EngineLayout.AddEngine(folder, EngineLayout.StagedEngineFile);
+
+            string[] outcome = EngineLayout.Run(folder, "CreateAttributeBundleAgainOnceTheEngineIsInstalled");
+
+            Assert.Contains("GTLManagedWindows: GTL.ManagedPlatformInitialization..ctor()", outcome[0]);
+        }
+
+        [Fact]
         public void TheLoaderRefusesAnEngineSignedWithAnotherKey()
         {
             string folder = EngineLayout.NewApplicationFolder();
