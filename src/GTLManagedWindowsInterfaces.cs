@@ -353,10 +353,10 @@ namespace GTL_Managed_Windows_Interfaces
                     object cssParser = cssParserConstructor.Invoke(null);
                     if (cssParser != null)
                     {
-                        MethodInfo getColorForValueMethod = cssParserType.GetMethod("parse");
-                        if (getColorForValueMethod != null)
+                        MethodInfo parseMethod = cssParserType.GetMethod("parse");
+                        if (parseMethod != null)
                         {
-                            getColorForValueMethod.Invoke(cssParser, new object[] { CSSPathname });
+                            parseMethod.Invoke(cssParser, new object[] { CSSPathname });
                         }
                         else
                         {
